@@ -1,0 +1,3 @@
+namespace Garretor.Dispenser.Entities.EQPStatuses;
+
+public class EQPCurrentStatusEntity;
